@@ -330,3 +330,46 @@ namespace WindowsApp1.My
         }
     }
 }
+
+namespace WindowsApp1.My
+{
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    [GeneratedCode("MyTemplate", "11.0.0.0")]
+    internal sealed class MyApplication : WindowsFormsApplicationBase
+    {
+        [STAThread()]
+        [DebuggerHidden()]
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        internal static void Main(string[] args)
+        {
+            MyProject.Application.Run(args);
+        }
+
+        [DebuggerStepThrough()]
+        protected override void OnCreateMainForm()
+        {
+            MainForm = MyProject.Forms.Form1;
+        }
+    }
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    [GeneratedCode("MyTemplate", "11.0.0.0")]
+    internal sealed class MyComputer : Microsoft.VisualBasic.Devices.Computer
+    {
+    }
+
+    [StandardModule]
+    [HideModuleName]
+    [CompilerGenerated()]
+    internal sealed class MySettingsProperty
+    {
+        [HelpKeyword("My.Settings")]
+        internal static MySettings Settings
+        {
+            get
+            {
+                return MySettings.Default;
+            }
+        }
+    }
+}
