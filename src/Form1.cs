@@ -61,7 +61,7 @@ namespace WindowsApp1
                 {
                     El = zz;
                     // Получаем отрезок строки
-                    l = Strings.Mid(Rtf, Bl, El - Bl - 1);
+                    l = Strings.Mid(Rtf, Bl, El - Bl).TrimEnd('\r');
                     Bl = zz + 1;
                     Line_to_fasta(l);
                 }
@@ -167,6 +167,16 @@ namespace WindowsApp1
             }
 
             Seqnum = Seqnum + 1;
+            if (Seqnum == Sequence.GetLength(1))
+            {
+                var grown = new string[3, Seqnum * 2];
+                for (int cc = 0; cc < Seqnum; cc++)
+                {
+                    grown[1, cc] = Sequence[1, cc];
+                    grown[2, cc] = Sequence[2, cc];
+                }
+                Sequence = grown;
+            }
             {
                 var withBlock1 = Sequence;
                 withBlock1[1, Seqnum] = Name1;

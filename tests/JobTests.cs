@@ -45,15 +45,20 @@ namespace WindowsApp1.Tests
         [Fact]
         public void TransformTurnsClipboardTextIntoFasta()
         {
-            string result = null;
+            const string text = "Seq1     ACGT ACGT.. 10\r\nSeq2     ACGA AC.T-- 10\r\n\r\nSeq1     TTTT\r\nSeq2     GGGG\r\n";
+            string result = null, fromLineFeeds = null;
             RunProgram(form =>
             {
-                Clipboard.SetText("Seq1     ACGT ACGT.. 10\r\nSeq2     ACGA AC.T-- 10\r\n\r\nSeq1     TTTT\r\nSeq2     GGGG\r\n");
+                Clipboard.SetText(text);
                 form.Button1.PerformClick();
                 result = Clipboard.GetText();
+                Clipboard.SetText(text.Replace("\r\n", "\n"));
+                form.Button1.PerformClick();
+                fromLineFeeds = Clipboard.GetText();
             });
 
             Assert.Equal(">Seq1    \r\nACGTACGT----TTTT\r\n>Seq2    \r\nACGAAC-T----GGGG\r\n", result);
+            Assert.Equal(result, fromLineFeeds);
         }
 
         [Fact]
