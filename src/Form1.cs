@@ -34,14 +34,10 @@ namespace WindowsApp1
         {
             Result = "";
             Seqnum = 0;
+            for (int cc = 1; cc <= 1000; cc++)
             {
-                var withBlock = Sequence;
-                int tempFor = 1000;
-                for (int cc = 1; cc <= tempFor; cc++)
-                {
-                    withBlock[1, cc] = "";
-                    withBlock[2, cc] = "";
-                }
+                Sequence[1, cc] = "";
+                Sequence[2, cc] = "";
             }
 
             Rtf = My.MyProject.Computer.Clipboard.GetText();
@@ -54,8 +50,7 @@ namespace WindowsApp1
             LP = Strings.Len(Rtf);
             // Получаем длину строки
 
-            int tempFor2 = LP;
-            for (int zz = 1; zz <= tempFor2; zz++)
+            for (int zz = 1; zz <= LP; zz++)
             {
                 if (Strings.Mid(Rtf, zz, 1) == Constants.vbLf)
                 {
@@ -67,13 +62,11 @@ namespace WindowsApp1
                 }
             }
 
-            int tempFor3 = Seqnum;
-            for (int bb = 0, loopTo3 = tempFor3; bb <= loopTo3; bb++)
+            for (int bb = 0; bb <= Seqnum; bb++)
             {
                 Strokabp = "";
                 Stroka = Sequence[2, bb];
-                int tempFor4 = Strings.Len(Stroka);
-                for (int jj = 1; jj <= tempFor4; jj++)
+                for (int jj = 1; jj <= Strings.Len(Stroka); jj++)
                 {
                     Symbol = Strings.Mid(Stroka, jj, 1);
                     if (Symbol == " ")
@@ -135,8 +128,7 @@ namespace WindowsApp1
             }
 
             // Результат
-            int tempFor5 = Seqnum;
-            for (int bb = 0, loopTo4 = tempFor5; bb <= loopTo4; bb++)
+            for (int bb = 0; bb <= Seqnum; bb++)
             {
                 if (bb > 0)
                     Result = Result + '>' + Sequence[1, bb] + "\r\n" + Sequence[2, bb] + "\r\n";
@@ -152,16 +144,11 @@ namespace WindowsApp1
                 return; // Пустую строку не пишем
 
             Name1 = Strings.Mid(A, 1, 8);
-            int tempFor = Seqnum;
-            for (int bb = 0, loopTo = tempFor; bb <= loopTo; bb++)
+            for (int bb = 0; bb <= Seqnum; bb++)
             {
                 if (Sequence[1, bb] == Name1)
                 {
-                    {
-                        var withBlock = Sequence;
-                        withBlock[2, bb] = withBlock[2, bb] + Strings.Mid(A, 9);
-                    }
-
+                    Sequence[2, bb] = Sequence[2, bb] + Strings.Mid(A, 9);
                     return;
                 }
             }
@@ -177,11 +164,8 @@ namespace WindowsApp1
                 }
                 Sequence = grown;
             }
-            {
-                var withBlock1 = Sequence;
-                withBlock1[1, Seqnum] = Name1;
-                withBlock1[2, Seqnum] = Strings.Mid(A, 9);
-            }
+            Sequence[1, Seqnum] = Name1;
+            Sequence[2, Seqnum] = Strings.Mid(A, 9);
         }
         private void Form1_Load(object sender, EventArgs e)
         {
