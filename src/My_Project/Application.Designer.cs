@@ -18,7 +18,7 @@ namespace WindowsApp1.My
     {
         private static bool addedHandler;
         private static MySettings defaultInstance = (MySettings)Synchronized(new MySettings());
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         public MySettings()
         {
@@ -79,7 +79,7 @@ namespace WindowsApp1.My
             [EditorBrowsable(EditorBrowsableState.Never)]
             public override bool Equals(object o)
             {
-                return base.Equals(RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
 
             [DebuggerHidden()]
@@ -253,11 +253,8 @@ namespace WindowsApp1.My
                     }
                     catch (global::System.Reflection.TargetInvocationException ex) when (SetProjectError(ex) && ex.InnerException is not null)
                     {
-                        {
-                            var withBlock = ex;
-                            string strNewMessage = Utils.GetResourceString("WinForms_SeeInnerException", withBlock.InnerException.Message);
-                            throw new InvalidOperationException(strNewMessage, withBlock.InnerException);
-                        }
+                        string strNewMessage = Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message);
+                        throw new InvalidOperationException(strNewMessage, ex.InnerException);
                     }
                     finally
                     {
@@ -284,7 +281,7 @@ namespace WindowsApp1.My
             [EditorBrowsable(EditorBrowsableState.Never)]
             public override bool Equals(object o)
             {
-                return base.Equals(RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
